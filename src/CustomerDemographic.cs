@@ -1,6 +1,6 @@
 namespace KendoScheduler.Models {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -39,8 +39,9 @@ namespace KendoScheduler.Models {
             }
             set {
                 // Changing a key member of a tracked entity that is not newly added throws. The
-                // check makes reassigning the same string, compared by value, a no-op.
-                if ((this._CustomerTypeID != value)) {
+                // check makes reassigning the same string, compared by value, a no-op; null still
+                // reaches SetValidValue, which rejects it.
+                if (((this._CustomerTypeID != value) || (value == null))) {
                     this.ReportPropertyChanging("CustomerTypeID");
                     this._CustomerTypeID = StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("CustomerTypeID");
