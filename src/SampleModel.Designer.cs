@@ -1,6 +1,10 @@
 using System;
+using System.Data.Entity;
+using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.SQLite.EF6;
 using KendoScheduler.Models;
 
 [assembly: EdmSchemaAttribute()]
@@ -23,3 +27,88 @@ using KendoScheduler.Models;
 [assembly: EdmRelationshipAttribute("SampleModel", "FK_MeetingAtendee_Meeting", "Meetings", RelationshipMultiplicity.One, typeof(Meeting), "MeetingAtendees", RelationshipMultiplicity.Many, typeof(MeetingAtendee), true)]
 
 #endregion
+
+namespace KendoScheduler.Models
+{
+    #region Contexts
+    
+    /// <summary>
+    /// The SampleModel's object context, made from an EF connection string such as
+    /// metadata=res://*/SampleModel.csdl|res://*/SampleModel.ssdl|res://*/SampleModel.msl;provider=System.Data.SQLite.EF6;provider connection string="data source=sample.db"
+    /// </summary>
+    public partial class SampleEntities : ObjectContext
+    {
+        #region Constructors
+    
+        static SampleEntities()
+        {
+            // EF6 on .NET has no machine-wide provider list, and an ObjectContext does not find
+            // a DbConfiguration by itself, so the SQLite provider is registered here once.
+            DbConfiguration.SetConfiguration(new SampleConfiguration());
+        }
+    
+        /// <summary>
+        /// Initialize a new SampleEntities object.
+        /// </summary>
+        public SampleEntities(string connectionString) : base(connectionString, "SampleEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+    
+        #endregion
+    
+        #region ObjectSet Properties
+    
+        public ObjectSet<CustomerDemographic> CustomerDemographics
+        {
+            get { return _CustomerDemographics ?? (_CustomerDemographics = base.CreateObjectSet<CustomerDemographic>("CustomerDemographics")); }
+        }
+        private ObjectSet<CustomerDemographic> _CustomerDemographics;
+    
+        public ObjectSet<Employee> Employees
+        {
+            get { return _Employees ?? (_Employees = base.CreateObjectSet<Employee>("Employees")); }
+        }
+        private ObjectSet<Employee> _Employees;
+    
+        public ObjectSet<Intraday> Intradays
+        {
+            get { return _Intradays ?? (_Intradays = base.CreateObjectSet<Intraday>("Intradays")); }
+        }
+        private ObjectSet<Intraday> _Intradays;
+    
+        public ObjectSet<MeetingAtendee> MeetingAtendees
+        {
+            get { return _MeetingAtendees ?? (_MeetingAtendees = base.CreateObjectSet<MeetingAtendee>("MeetingAtendees")); }
+        }
+        private ObjectSet<MeetingAtendee> _MeetingAtendees;
+    
+        public ObjectSet<Order> Orders
+        {
+            get { return _Orders ?? (_Orders = base.CreateObjectSet<Order>("Orders")); }
+        }
+        private ObjectSet<Order> _Orders;
+    
+        public ObjectSet<Region> Regions
+        {
+            get { return _Regions ?? (_Regions = base.CreateObjectSet<Region>("Regions")); }
+        }
+        private ObjectSet<Region> _Regions;
+    
+        #endregion
+    }
+    
+    /// <summary>
+    /// Code-based EF configuration: the SQLite file that stands in for the model's SQL Server.
+    /// </summary>
+    internal class SampleConfiguration : DbConfiguration
+    {
+        public SampleConfiguration()
+        {
+            SetProviderFactory("System.Data.SQLite.EF6", SQLiteProviderFactory.Instance);
+            SetProviderServices("System.Data.SQLite.EF6", (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices)));
+        }
+    }
+    
+    #endregion
+}
