@@ -468,7 +468,7 @@ namespace KendoScheduler.Models
         /// Create a new Order object.
         /// </summary>
         /// <param name="orderID">Initial value of the OrderID property.</param>
-        public static Order CreateOrder(global::System.Int32 orderID)
+        public static Order CreateOrder(int orderID)
         {
             // Only the key is set; every other scalar stays null and no relationship is made.
             Order order = new Order();
